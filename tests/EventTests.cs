@@ -21,6 +21,21 @@ namespace CxHDAudioAPILib.Tests
             component.Fire<_ICxHDMasterVolumeControlEvents>(1, 0.75, "Master");
             Assert.Equal(new[] { ("muted", (object)0, "Master"), ("volume", (object)0.75, "Master") }, calls);
         }
+
+        [Fact]
+        public void DeviceHandlersReceiveVolumeAndMute()
+        {
+            var sink = new _ICxHDAudioVolumeEvents_SinkHelper();
+            sink.m_OnVolumeChangedDelegate = (newValue, context) => calls.Add(("volume", newValue, context));
+            sink.m_OnMutedDelegate = (bValue, context) => calls.Add(("muted", bValue, context));
+            var component = new AudioComponent();
+            component.Advise(sink);
+            component.Fire<_ICxHDAudioVolumeEvents>(1, 0.25, "Speakers");
+            component.Fire<_ICxHDAudioVolumeEvents>(2, 1, "Speakers");
+            sink.m_OnMutedDelegate = null;
+            component.Fire<_ICxHDAudioVolumeEvents>(2, 0, "Speakers");
+            Assert.Equal(new[] { ("volume", (object)0.25, "Speakers"), ("muted", (object)1, "Speakers") }, calls);
+        }
     }
 
 }
